@@ -167,6 +167,7 @@ namespace ASP {
             @__ctrl.CssClass = "stLink2";
             @__ctrl.Text = "Set Permissions";
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new global::System.EventHandler(this.SetPermissions_Click);
             return @__ctrl;
         }
 

@@ -15,7 +15,7 @@ public sealed class Site : IDisposable
     public Site()
     {
         string root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../.."));
-        start = Process.Start(new ProcessStartInfo(Path.Combine(root, "start"), "8090") { RedirectStandardOutput = true })!;
+        start = Process.Start(new ProcessStartInfo(Path.Combine(root, "start"), "8090"))!;
         for (var until = DateTime.Now.AddMinutes(5); DateTime.Now < until; Thread.Sleep(500))
         {
             try { if (Client.GetAsync(Page).Result.StatusCode == HttpStatusCode.OK) return; } catch (AggregateException) { }

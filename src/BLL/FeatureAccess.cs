@@ -22,6 +22,15 @@ namespace PasswordManagerPro.BLL {
             set { Set("DisableMenusWithNoAccess", new[] { value ? "Yes" : "No" }); }
         }
 
+        // The users allowed to use a feature, kept apart from the settings by the "Users:" prefix.
+        public static string[] GetUsers(string feature) {
+            return Get("Users:" + feature);
+        }
+
+        public static void SetUsers(string feature, IEnumerable<string> users) {
+            Set("Users:" + feature, users.ToArray());
+        }
+
         private static Dictionary<string, string[]> Load() {
             var settings = new Dictionary<string, string[]>();
             if (File.Exists(FilePath)) {

@@ -19,6 +19,12 @@ public partial class admin_featureaccess_Default : System.Web.UI.Page {
 
     protected global::System.Web.UI.WebControls.LinkButton CreateSharedPasswordListsInPasswordsHomeButton, CreatePrivatePasswordListsInPasswordsHomeButton, DragNDropButton, WizardButton;
 
+    protected void Page_Init(object sender, EventArgs e) {
+        foreach (var button in new[] { LinkButton21, CreateSharedPasswordListsInPasswordsHomeButton, CreatePrivatePasswordListsInPasswordsHomeButton, DragNDropButton, WizardButton }) {
+            button.Click += SetPermissions_Click;
+        }
+    }
+
     protected void Page_Load(object sender, EventArgs e) {
         if (!IsPostBack) {
             DisableMenusWithNoAccess.SelectedValue = FeatureAccess.DisableMenusWithNoAccess ? "Yes" : "No";
@@ -27,5 +33,10 @@ public partial class admin_featureaccess_Default : System.Web.UI.Page {
 
     protected void DisableMenusWithNoAccess_SelectedIndexChanged(object sender, EventArgs e) {
         FeatureAccess.DisableMenusWithNoAccess = DisableMenusWithNoAccess.SelectedValue == "Yes";
+    }
+
+    // Every Set Permissions button comes here: the permissions page for the clicked button's feature.
+    protected void SetPermissions_Click(object sender, EventArgs e) {
+        Response.Redirect("permissions.aspx?Feature=" + Server.UrlEncode(((System.Web.UI.Control)sender).ID));
     }
 }
