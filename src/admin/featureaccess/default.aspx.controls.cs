@@ -1,5 +1,5 @@
 namespace ASP {
-    // The parts of the generated page class that the builders in default.aspx.cs.cs call: the
+    // The parts of the generated page class that the builders in default.aspx.tabs.cs call: the
     // constructor, the control tree, the Password List Options tab and one short builder for each
     // literal, image, link button and the radio list of the Menu Access tab.
     public partial class admin_featureaccess_default_aspx : global::admin_featureaccess_Default {
