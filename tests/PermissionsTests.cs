@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 [Collection("site")]
 public class PermissionsTests(Site site)
 {
-    static string PermissionsPage(string feature) => $"http://127.0.0.1:8090/admin/featureaccess/permissions.aspx?Feature={feature}";
+    static string PermissionsPage(string feature) => $"{Site.Folder}permissions.aspx?Feature={feature}";
 
     [Theory]
     [InlineData("LinkButton1")]     // a menu row's button, wired in its builder

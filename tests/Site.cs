@@ -6,7 +6,7 @@ using System.Text.RegularExpressions;
 // as a browser would.
 public sealed class Site : IDisposable
 {
-    public const string Page = "http://127.0.0.1:8090/admin/featureaccess/default.aspx";
+    public const string Folder = "http://127.0.0.1:8090/admin/featureaccess/", Page = Folder + "default.aspx";
 
     public readonly HttpClient Client = new(new HttpClientHandler { AllowAutoRedirect = false });
 
